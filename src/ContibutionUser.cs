@@ -1,0 +1,7 @@
+namespace Pumped.Models
+{
+    public class ContibutionUser
+    {
+        public int Id { get; set; }
+    }
+}
